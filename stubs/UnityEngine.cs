@@ -1,21 +1,19 @@
 // Stand-in for the Unity engine.
 namespace UnityEngine
 {
-    public class MonoBehaviour
-    {
-    }
+    public class MonoBehaviour;
 
-    public class Time
+    class Time
     {
         public static float timeScale = 1;
     }
 
-    public class AudioListener
+    class AudioListener
     {
         public static float volume = 1;
     }
 
-    public class Application
+    class Application
     {
         public static void Quit()
         {
@@ -26,7 +24,7 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-    public class SceneManager
+    class SceneManager
     {
         public static void LoadScene(int index)
         {
