@@ -20,9 +20,10 @@ public class Pause : MonoBehaviour
     }
     public void pauseGame()
     {
-        // Saved for resumeGame; calling this twice while paused saves 0, so resumeGame keeps time
-        // frozen.
-        originaltimescale = Time.timeScale;
+        if (Time.timeScale != 0)
+        {
+            originaltimescale = Time.timeScale;
+        }
         Time.timeScale = 0f;
     }
     public void resumeGame()
@@ -36,6 +37,7 @@ public class Pause : MonoBehaviour
     public void Menu()
     {
         // Loads by build index.
+        Time.timeScale = 1;
         SceneManager.LoadScene(mainMenuLevel);
     }
 

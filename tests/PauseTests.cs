@@ -9,6 +9,7 @@ public class PauseTests
         var pause = new Pause();
         Time.timeScale = 0.5f;
         pause.pauseGame();
+        pause.pauseGame();
         Assert.Equal(0f, Time.timeScale);
         pause.resumeGame();
         Assert.Equal(0.5f, Time.timeScale);
@@ -32,8 +33,9 @@ public class PauseTests
     {
         var output = new System.IO.StringWriter();
         System.Console.SetOut(output);
+        Time.timeScale = 0;
         new Pause { mainMenuLevel = 2 }.Menu();
         new Pause().Quit();
-        Assert.Equal("Scene 2 loaded\nGame quits\n", output.ToString());
+        Assert.Equal(("Scene 2 loaded\nGame quits\n", 1f), (output.ToString(), Time.timeScale));
     }
 }
